@@ -1514,4 +1514,139 @@ public partial class BankReconciliation : System.Web.UI.Page
         }
     }
     #endregion
+
+    string usercode = "";
+    string collegecode1 = "";
+    string stcollegecode = "";
+    bool usBasedRights = false;
+    ArrayList ItemList = new ArrayList();
+    ArrayList Itemindex = new ArrayList();
+    ArrayList ItemEmpty = new ArrayList();
+    Hashtable hasvalue = new Hashtable();
+    Hashtable ActiveHashtable = new Hashtable();
+    DataSet BankData = new DataSet();
+    int count = 0;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        usercode = Convert.ToString(Session["usercode"]);
+        collegecode1 = Convert.ToString(Session["collegecode"]);
+        stcollegecode = collegecode1;
+        if (!IsPostBack)
+        {
+            txt_fromdate.Text = DateTime.Now.ToString("dd/MM/yyyy");
+            txt_todate.Text = DateTime.Now.ToString("dd/MM/yyyy");
+            DataSet ds = DataAccess.select_method_wo_parameter("select BankPK,BankName+'-'+AccNo as BankName from FM_FinBankMaster where CollegeCode='" + collegecode1 + "' order by BankPK select TextCode,TextVal from textvaltable where TextCriteria='BName' and college_code='" + collegecode1 + "' order by TextVal", "Text");
+            cblbank.DataSource = ds.Tables[0];
+            cblbank.DataTextField = "BankName";
+            cblbank.DataValueField = "BankPK";
+            cblbank.DataBind();
+            for (int i = 0; i < cblbank.Items.Count; i++)
+                cblbank.Items[i].Selected = true;
+            ddl_bankname.DataSource = ds.Tables[0];
+            ddl_bankname.DataTextField = "BankName";
+            ddl_bankname.DataValueField = "BankPK";
+            ddl_bankname.DataBind();
+            ddlotherBank.DataSource = ds.Tables[1];
+            ddlotherBank.DataTextField = "TextVal";
+            ddlotherBank.DataValueField = "TextCode";
+            ddlotherBank.DataBind();
+            rbstud_OnCheckedChanged(sender, e);
+        }
+    }
+
+    protected void rbstud_OnCheckedChanged(object sender, EventArgs e)
+    {
+        rbl_rollno.Items.Clear();
+        if (rbstud.Checked == true)
+        {
+            rbl_rollno.Items.Add(new ListItem("Roll No", "0"));
+            rbl_rollno.Items.Add(new ListItem("Reg No", "1"));
+            rbl_rollno.Items.Add(new ListItem("Admission No", "2"));
+            rbl_rollno.Items.Add(new ListItem("App No", "3"));
+        }
+        else if (rbstaff.Checked == true)
+            rbl_rollno.Items.Add(new ListItem("Staff Code", "0"));
+        else
+            rbl_rollno.Items.Add(new ListItem("Vendor Code", "0"));
+        rbl_rollno.Items.Add(new ListItem("DD No", Convert.ToString(rbl_rollno.Items.Count)));
+        rbl_rollno.Items.Add(new ListItem("Cheque No", Convert.ToString(rbl_rollno.Items.Count)));
+        txt_rollno.Text = "";
+        cblcolumnorder.Items.Clear();
+    }
+
+    public void loadColumnOrder()
+    {
+        string code = "no", name = "stud_name", codetext = Convert.ToString(ViewState["rolltext"]), nametext = "Student Name";
+        if (codetext == "")
+            codetext = "Roll No";
+        if (rbstaff.Checked == true)
+        {
+            code = "staff_code"; name = "staff_name"; codetext = "Staff Code"; nametext = "Staff Name";
+        }
+        else if (rbstud.Checked == false)
+        {
+            code = "VendorCode"; name = "VendorCompName"; codetext = "Vendor Code"; nametext = "Vendor Name";
+        }
+        string[] text = { "Receipt Date", "Receipt No", codetext, nametext, "Paymode", "Bank Name", "DD/Cheque No", "DD/Cheque Date", "Deposited Date", "Bounced Date", "Cleared Date", "Amount", "Deposit Bank" };
+        string[] value = { "transdate", "transcode", code, name, "paymode", "bankname", "ddno", "dddate", "depositedDate", "BouncedDate", "CollectedDate", "Amount", "depositbankname" };
+        ArrayList selected = new ArrayList();
+        for (int i = 0; i < cblcolumnorder.Items.Count; i++)
+        {
+            if (cblcolumnorder.Items[i].Selected == true)
+                selected.Add(cblcolumnorder.Items[i].Value);
+        }
+        cblcolumnorder.Items.Clear();
+        for (int i = 0; i < text.Length; i++)
+        {
+            cblcolumnorder.Items.Add(new ListItem(text[i], value[i]));
+            cblcolumnorder.Items[i].Selected = selected.Contains(value[i]);
+        }
+    }
+
+    public void UserbasedRights()
+    {
+        string rights = DataAccess.GetFunction("select value from Master_Settings where settings='UserbasedRights' and usercode='" + usercode + "'");
+        if (rights == "1")
+            usBasedRights = true;
+        else
+            usBasedRights = false;
+    }
+
+    public int clearDDtoBounce()
+    {
+        int val = 0;
+        int.TryParse(DataAccess.GetFunction("select value from Master_Settings where settings='ClearDDtoBounce' and usercode='" + usercode + "'"), out val);
+        return val;
+    }
+
+    public string getCblSelectedValue(CheckBoxList cbl)
+    {
+        string val = "";
+        for (int i = 0; i < cbl.Items.Count; i++)
+        {
+            if (cbl.Items[i].Selected == true)
+            {
+                if (val == "")
+                    val = Convert.ToString(cbl.Items[i].Value);
+                else
+                    val = val + "','" + Convert.ToString(cbl.Items[i].Value);
+            }
+        }
+        return val;
+    }
+
+    public void sumOfAmt()
+    {
+        double total = 0;
+        int amtcol = ItemList.IndexOf("Amount") + 1;
+        for (int r = 0; r < FpSpread1.Sheets[0].RowCount && amtcol > 0; r++)
+        {
+            int sno = 0;
+            double amt = 0;
+            if (int.TryParse(FpSpread1.Sheets[0].Cells[r, 0].Text, out sno) && double.TryParse(FpSpread1.Sheets[0].Cells[r, amtcol].Text, out amt))
+                total = total + amt;
+        }
+        lbl_totamt.Text = "Total Amount : " + total.ToString("0.00");
+    }
 }
