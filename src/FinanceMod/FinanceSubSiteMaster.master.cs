@@ -1,6 +1,3 @@
-using System;
-using System.Web.UI;
-
 public partial class FinanceSubSiteMaster : System.Web.UI.MasterPage
 {
 }

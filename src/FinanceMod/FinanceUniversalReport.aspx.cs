@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using FarPoint.Web.Spread;
 using DravanoDataAccess;
 
-public partial class FinanceUniversalReport : System.Web.UI.Page
+public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -17,7 +17,6 @@ public partial class FinanceUniversalReport : System.Web.UI.Page
         {
             loadcollege();
             loadfilters();
-            loadcolumnorder();
         }
     }
 
@@ -77,7 +76,8 @@ public partial class FinanceUniversalReport : System.Web.UI.Page
     {
         try
         {
-            bindheader();
+            if (spreadDet.Visible)
+                btngo_Click(sender, e);
         }
         catch { }
     }
@@ -217,12 +217,7 @@ public partial class FinanceUniversalReport : System.Web.UI.Page
         bindvehicle();
         bindcbl(cblhstlname, cbhstlname, "select HostelMasterPK,HostelName from HM_HostelMaster where CollegeCode='" + clg + "' order by HostelMasterPK", "HostelName", "HostelMasterPK");
         bindbuilding();
-        ddlMainreport.Items.Clear();
-        ddlMainreport.DataSource = DataAccess.select_method_wo_parameter("select ReportPK,ReportName from FM_UniversalReportType where CollegeCode='" + clg + "' order by ReportPK", "Text");
-        ddlMainreport.DataTextField = "ReportName";
-        ddlMainreport.DataValueField = "ReportPK";
-        ddlMainreport.DataBind();
-        ddlMainreport.Items.Insert(0, new ListItem("Select", "0"));
+        loadcolumnorder();
         ddlordBy.Items.Clear();
         ddlordBy.Items.Add(new ListItem("Roll No", "Roll_No"));
         ddlordBy.Items.Add(new ListItem("Reg No", "Reg_No"));
@@ -603,7 +598,16 @@ public partial class FinanceUniversalReport : System.Web.UI.Page
                 studwhere = studwhere + furfilter(cblroute, "r.Bus_RouteID") + furfilter(cblvechile, "r.VehID") + furfilter(cblstage, "r.Boarding");
             if (cbIncHstl.Checked)
                 studwhere = studwhere + " and r.App_No in(select h.App_No from HT_HostelRegistration h,HM_RoomDetail m where h.RoomFK=m.RoomPK" + furfilter(cblhstlname, "h.HostelMasterFK") + furfilter(cblbuilding, "h.BuildingFK") + furfilter(cblroomtype, "m.RoomType") + furfilter(cblrommName, "h.RoomFK") + ")";
-            string semfilter = " and f.FeeCategory in('" + cblValue(cbl_sem) + "')";
+            string feeca = "f.FeeCategory in(select TextCode from textvaltable where TextCriteria='FEECA' and college_code='" + ddlcollegename.SelectedValue + "' and TextVal in('";
+            string semname = "";
+            foreach (ListItem sem in cbl_sem.Items)
+            {
+                int semno = 0;
+                int.TryParse(sem.Text.Split(' ')[0], out semno);
+                if (sem.Selected)
+                    semname = semname + "','" + sem.Text + (sem.Text.EndsWith("Year") ? "','" + (2 * semno - 1) + " Semester','" + 2 * semno + " Semester" : "");
+            }
+            string semfilter = " and " + feeca + semname + "'))";
             if (cbAcdYear.Checked)
             {
                 semfilter = "";
@@ -611,18 +615,9 @@ public partial class FinanceUniversalReport : System.Web.UI.Page
                 int.TryParse(ddlAcademic.SelectedValue.Split('-')[0], out acdyear);
                 foreach (ListItem batch in cbl_batch.Items)
                 {
-                    if (!batch.Selected)
-                        continue;
                     int year = acdyear - Convert.ToInt32(batch.Value) + 1;
-                    string semcode = "";
-                    foreach (ListItem sem in cbl_sem.Items)
-                    {
-                        int semno = 0;
-                        int.TryParse(sem.Text.Split(' ')[0], out semno);
-                        if ((sem.Text.EndsWith("Year") && semno == year) || (sem.Text.EndsWith("Semester") && ((semno == 2 * year - 1 && rblTypeNew.SelectedValue != "Even") || (semno == 2 * year && rblTypeNew.SelectedValue != "Odd"))))
-                            semcode = semcode + "','" + sem.Value;
-                    }
-                    semfilter = semfilter + " or (r.Batch_Year='" + batch.Value + "' and f.FeeCategory in('" + semcode + "'))";
+                    if (batch.Selected)
+                        semfilter = semfilter + " or (r.Batch_Year='" + batch.Value + "' and " + feeca + (rblTypeNew.SelectedValue != "Even" ? (2 * year - 1) + " Semester" : "") + "','" + (rblTypeNew.SelectedValue != "Odd" ? 2 * year + " Semester" : "") + "','" + (rblTypeNew.SelectedIndex == 0 ? year + " Year" : "") + "')))";
                 }
                 semfilter = " and (1=0" + semfilter + ")";
             }
@@ -690,9 +685,9 @@ public partial class FinanceUniversalReport : System.Web.UI.Page
             #endregion
 
             double from = 0, to = double.MaxValue;
-            if (!double.TryParse(Request.Form[txtFromRange.UniqueID], out from))
+            if (!double.TryParse(txtFromRange.Text, out from))
                 from = 0;
-            if (!double.TryParse(Request.Form[txtToRange.UniqueID], out to))
+            if (!double.TryParse(txtToRange.Text, out to))
                 to = double.MaxValue;
             double[] grandtotal = new double[sheet.ColumnCount];
             int sno = 0;

@@ -446,11 +446,13 @@ namespace FarPoint.Web.Spread
             }
         }
 
+        static string Hex(Color c) { return "#" + (c.ToArgb() & 0xFFFFFF).ToString("X6"); }
+
         static string Css(Cell x)
         {
             StringBuilder b = new StringBuilder();
-            if (!x.BackColor.IsEmpty) b.Append("background-color:" + ColorTranslator.ToHtml(x.BackColor) + ";");
-            if (!x.ForeColor.IsEmpty) b.Append("color:" + ColorTranslator.ToHtml(x.ForeColor) + ";");
+            if (!x.BackColor.IsEmpty) b.Append("background-color:" + Hex(x.BackColor) + ";");
+            if (!x.ForeColor.IsEmpty) b.Append("color:" + Hex(x.ForeColor) + ";");
             if (x.Font.Bold) b.Append("font-weight:bold;");
             if (x.Font.Underline) b.Append("text-decoration:underline;");
             if (x.Font.Name != "") b.Append("font-family:" + HttpUtility.HtmlAttributeEncode(x.Font.Name) + ";");

@@ -42,8 +42,8 @@ namespace Finance.Tests
         public void College_ReloadsTheListsOfThatCollege()
         {
             var c = new SiteClient().Open(Page).Set("ddlcollegename", "14").Post("ddlcollegename", false);
-            Assert.Equal(new[] { "B.A", "B.B.A" }, Items(c, "cbl_degree"));
-            Assert.Equal(new[] { "English", "History", "Business Administration" }, Items(c, "cbl_dept"));
+            Assert.Equal(new[] { "B.E", "M.B.A" }, Items(c, "cbl_degree"));
+            Assert.Equal(new[] { "Mechanical Engineering", "Civil Engineering", "Business Administration" }, Items(c, "cbl_dept"));
             Assert.Equal(new[] { "Tuition Fee", "Exam Fee" }, Items(c, "chkl_studhed"));
             Assert.Equal(new[] { "City Route" }, Items(c, "cblroute"));
             Assert.True(AllBox(c, "cb_degree"));

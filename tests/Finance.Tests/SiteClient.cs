@@ -18,6 +18,8 @@ namespace Finance.Tests
         public HttpResponseMessage Response;
         public Dictionary<string, string> Fields = new Dictionary<string, string>();
         public List<string> Checked = new List<string>();
+        // The value a browser posts for each checkbox when ticked (its value attribute, else "on").
+        public Dictionary<string, string> Values = new Dictionary<string, string>();
 
         public SiteClient Open(string path)
         {
@@ -40,6 +42,7 @@ namespace Finance.Tests
                 if (name == null || type == "submit" || type == "image" || type == "button") continue;
                 if (type == "checkbox" || type == "radio")
                 {
+                    if (type == "checkbox") Values[name] = Attr(m.Value, "value") ?? "on";
                     if (Regex.IsMatch(m.Value, @"\bchecked\b", RegexOptions.IgnoreCase))
                     {
                         if (type == "checkbox") Checked.Add(name); else Fields[name] = Attr(m.Value, "value") ?? "on";
@@ -103,7 +106,7 @@ namespace Finance.Tests
             Fields["__EVENTTARGET"] = button ? "" : name;
             Fields["__EVENTARGUMENT"] = "";
             foreach (var f in Fields) form.Add(f);
-            foreach (var c in Checked) form.Add(new KeyValuePair<string, string>(c, "on"));
+            foreach (var c in Checked) form.Add(new KeyValuePair<string, string>(c, Values.ContainsKey(c) ? Values[c] : "on"));
             if (button)
             {
                 if (Regex.IsMatch(Html, @"<input\b[^>]*type=""image""[^>]*name=""" + Regex.Escape(name) + @"""", RegexOptions.IgnoreCase))
@@ -123,7 +126,7 @@ namespace Finance.Tests
         public List<string[]> Grid(string id)
         {
             var rows = new List<string[]>();
-            Match t = Regex.Match(Html, @"<table\b[^>]*\bid=""[^""]*" + id + @"[^""]*""[^>]*>(.*?)</table>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match t = Regex.Match(Html, @"<(?:table|div)\b[^>]*\bid=""[^""]*" + id + @"""[^>]*>\s*(?:<table\b[^>]*>)?(.*?)</table>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             foreach (Match r in Regex.Matches(t.Groups[1].Value, @"<tr\b[^>]*>(.*?)</tr>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
                 var cells = new List<string>();
