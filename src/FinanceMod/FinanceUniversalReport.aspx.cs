@@ -18,6 +18,10 @@ public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.Ses
             loadcollege();
             loadfilters();
         }
+        fldstud.Style["display"] = cbIncStud.Checked ? "block" : "none";
+        sub_quotafield.Style["display"] = cbIncStud.Checked ? "table-cell" : "none";
+        fldTrans.Style["display"] = cbIncTrans.Checked ? "block" : "none";
+        fldHstl.Style["display"] = cbIncHstl.Checked ? "block" : "none";
     }
 
     #region Page_Load and filters
