@@ -169,8 +169,6 @@ namespace FarPoint.Web.Spread
         public string SheetName { get; set; } = "Sheet1";
         public int PageSize { get; set; } = 10;
         public bool AutoPostBack { get; set; }
-        public int ActiveRow { get; set; }
-        public int ActiveColumn { get; set; }
         public StyleInfo DefaultStyle { get; set; } = new StyleInfo();
         public ColumnHeader ColumnHeader { get; private set; }
         public RowHeader RowHeader { get; private set; } = new RowHeader();
@@ -248,7 +246,7 @@ namespace FarPoint.Web.Spread
 
         internal object Save()
         {
-            return new object[] { SheetName, rowCount, colCount, PageSize, AutoPostBack, ActiveRow, ActiveColumn,
+            return new object[] { SheetName, rowCount, colCount, PageSize, AutoPostBack,
                 RowHeader.Visible, ColumnHeader.Visible, ColumnHeader.RowCount,
                 Pack(DefaultStyle.v), Pack(ColumnHeader.DefaultStyle.v),
                 PackCells(Cells), PackCells(ColumnHeader.Cells), PackLines(rows), PackLines(cols),
@@ -260,37 +258,29 @@ namespace FarPoint.Web.Spread
             object[] a = (object[])state;
             SheetView s = new SheetView();
             s.SheetName = (string)a[0]; s.rowCount = (int)a[1]; s.colCount = (int)a[2]; s.PageSize = (int)a[3];
-            s.AutoPostBack = (bool)a[4]; s.ActiveRow = (int)a[5]; s.ActiveColumn = (int)a[6];
-            s.RowHeader.Visible = (bool)a[7]; s.ColumnHeader.Visible = (bool)a[8]; s.ColumnHeader.RowCount = (int)a[9];
-            if (a[10] != null) s.DefaultStyle.v = Unpack(a[10]);
-            if (a[11] != null) s.ColumnHeader.DefaultStyle.v = Unpack(a[11]);
+            s.AutoPostBack = (bool)a[4];
+            s.RowHeader.Visible = (bool)a[5]; s.ColumnHeader.Visible = (bool)a[6]; s.ColumnHeader.RowCount = (int)a[7];
+            if (a[8] != null) s.DefaultStyle.v = Unpack(a[8]);
+            if (a[9] != null) s.ColumnHeader.DefaultStyle.v = Unpack(a[9]);
             CellCollection[] cc = { s.Cells, s.ColumnHeader.Cells };
             for (int k = 0; k < 2; k++)
             {
-                ArrayList l = (ArrayList)a[12 + k];
+                ArrayList l = (ArrayList)a[10 + k];
                 for (int i = 0; i < l.Count; i += 3) cc[k][(int)l[i], (int)l[i + 1]].v = Unpack(l[i + 2]);
             }
-            ArrayList rl = (ArrayList)a[14], cl = (ArrayList)a[15];
+            ArrayList rl = (ArrayList)a[12], cl = (ArrayList)a[13];
             for (int i = 0; i < rl.Count; i += 2) s.Rows[(int)rl[i]].v = Unpack(rl[i + 1]);
             for (int i = 0; i < cl.Count; i += 2) s.Columns[(int)cl[i]].v = Unpack(cl[i + 1]);
-            s.SpanModel.spans.AddRange((int[][])a[16]);
-            s.ColumnHeaderSpanModel.spans.AddRange((int[][])a[17]);
+            s.SpanModel.spans.AddRange((int[][])a[14]);
+            s.ColumnHeaderSpanModel.spans.AddRange((int[][])a[15]);
             return s;
         }
     }
 
     public class SheetViewCollection : List<SheetView> { }
 
-    public class SpreadCommandEventArgs : CommandEventArgs
-    {
-        public SpreadCommandEventArgs(SheetView sheet, string name, object argument) : base(name, argument) { SheetView = sheet; }
-        public SheetView SheetView { get; private set; }
-    }
-
-    public delegate void SpreadCommandEventHandler(object sender, SpreadCommandEventArgs e);
-
     [ParseChildren(true), PersistChildren(false)]
-    public class FpSpread : WebControl, IPostBackDataHandler, IPostBackEventHandler
+    public class FpSpread : WebControl, IPostBackDataHandler
     {
         SheetViewCollection sheets = new SheetViewCollection();
 
@@ -303,9 +293,6 @@ namespace FarPoint.Web.Spread
         public ColumnCollection Columns { get { return ActiveSheetView.Columns; } }
         public CommandBarInfo CommandBar { get; private set; }
         public bool ShowHeaderSelection { get; set; }
-
-        // Raised by a check box cell whose cell type has AutoPostBack (ActiveRow/ActiveColumn point at it).
-        public event SpreadCommandEventHandler ButtonCommand;
 
         // Posted values go into the cells as they arrive, so there is nothing left to commit.
         public void SaveChanges() { }
@@ -349,15 +336,6 @@ namespace FarPoint.Web.Spread
         }
 
         void IPostBackDataHandler.RaisePostDataChangedEvent() { }
-
-        void IPostBackEventHandler.RaisePostBackEvent(string argument)
-        {
-            if (sheets.Count == 0) return;
-            string[] p = argument.Split(',');
-            ActiveSheetView.ActiveRow = int.Parse(p[0]);
-            ActiveSheetView.ActiveColumn = int.Parse(p[1]);
-            if (ButtonCommand != null) ButtonCommand(this, new SpreadCommandEventArgs(ActiveSheetView, "CheckBox", argument));
-        }
 
         protected override void OnPreRender(EventArgs e)
         {
