@@ -32,7 +32,6 @@ namespace FarPoint.Web.Spread
         public Color BackColor { get { return Get(0, Color.Empty); } set { v[0] = value; } }
         public Color ForeColor { get { return Get(1, Color.Empty); } set { v[1] = value; } }
         public HorizontalAlign HorizontalAlign { get { return Get(2, HorizontalAlign.NotSet); } set { v[2] = value; } }
-        public VerticalAlign VerticalAlign { get { return Get(3, VerticalAlign.NotSet); } set { v[3] = value; } }
         public CellFont Font { get { return new CellFont(this); } }
         public bool Locked { get { return Get(8, false); } set { v[8] = value; } }
         public BaseCellType CellType { get { return (BaseCellType)Find(9); } set { v[9] = value; } }
@@ -45,7 +44,6 @@ namespace FarPoint.Web.Spread
         public bool Bold { get { return s.Get(4, false); } set { s.v[4] = value; } }
         public string Name { get { return s.Get(5, ""); } set { s.v[5] = value; } }
         public FontUnit Size { get { return s.Get(6, FontUnit.Empty); } set { s.v[6] = value; } }
-        public bool Underline { get { return s.Get(7, false); } set { s.v[7] = value; } }
     }
 
     public class Cell : StyleInfo
@@ -74,15 +72,8 @@ namespace FarPoint.Web.Spread
 
     public class Column : StyleInfo
     {
-        SheetView s; int c;
-        internal Column(SheetView s, int c) { this.s = s; this.c = c; }
         public int Width { get { return Get(13, 0); } set { v[13] = value; } }
         public bool Visible { get { return Get(14, true); } set { v[14] = value; } }
-        public string Label
-        {
-            get { return s.ColumnHeader.Cells[s.ColumnHeader.RowCount - 1, c].Text; }
-            set { s.ColumnHeader.Cells[s.ColumnHeader.RowCount - 1, c].Text = value; }
-        }
     }
 
     public class CellCollection
@@ -115,7 +106,7 @@ namespace FarPoint.Web.Spread
         SheetView s;
         internal ColumnCollection(SheetView s) { this.s = s; }
         public int Count { get { return s.ColumnCount; } set { s.ColumnCount = value; } }
-        public Column this[int c] { get { Column x; if (!s.cols.TryGetValue(c, out x)) s.cols[c] = x = new Column(s, c); return x; } }
+        public Column this[int c] { get { Column x; if (!s.cols.TryGetValue(c, out x)) s.cols[c] = x = new Column(); return x; } }
     }
 
     public class SpanModel
@@ -432,11 +423,9 @@ namespace FarPoint.Web.Spread
             if (!x.BackColor.IsEmpty) b.Append("background-color:" + Hex(x.BackColor) + ";");
             if (!x.ForeColor.IsEmpty) b.Append("color:" + Hex(x.ForeColor) + ";");
             if (x.Font.Bold) b.Append("font-weight:bold;");
-            if (x.Font.Underline) b.Append("text-decoration:underline;");
             if (x.Font.Name != "") b.Append("font-family:" + HttpUtility.HtmlAttributeEncode(x.Font.Name) + ";");
             if (!x.Font.Size.IsEmpty) b.Append("font-size:" + x.Font.Size.ToString().ToLowerInvariant() + ";");
             if (x.HorizontalAlign != HorizontalAlign.NotSet) b.Append("text-align:" + x.HorizontalAlign.ToString().ToLowerInvariant() + ";");
-            if (x.VerticalAlign != VerticalAlign.NotSet) b.Append("vertical-align:" + x.VerticalAlign.ToString().ToLowerInvariant() + ";");
             if (x.CellType is TextCellType) b.Append("mso-number-format:'\\@';");
             return b.ToString();
         }
