@@ -1,6 +1,6 @@
 // Stand-in for SQL Server: an ADO.NET provider (invariant name "SqlServer") that takes the T-SQL the
 // pages send, rewrites it for PostgreSQL and runs it through Npgsql. The T-SQL functions and operators
-// it leaves as they are (+ on strings, isnull, len, getdate, bit against 0/1) are in functions.sql.
+// it leaves as they are (+ on strings, isnull, getdate, bit against 0/1) are in functions.sql.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -80,19 +80,16 @@ namespace SqlServer
     static class TSql
     {
         const RegexOptions ic = RegexOptions.IgnoreCase;
-        static readonly Dictionary<string, string> styles = new Dictionary<string, string> { { "101", "MM/DD/YYYY" }, { "103", "DD/MM/YYYY" }, { "105", "DD-MM-YYYY" }, { "108", "HH24:MI:SS" }, { "111", "YYYY/MM/DD" }, { "120", "YYYY-MM-DD HH24:MI:SS" }, { "23", "YYYY-MM-DD" } };
 
         // string literals are set aside as \x01n\x01 while the batch is rewritten
         public static string translate(string sql, List<string> selects)
         {
             List<string> lits = new List<string>();
-            string s = Regex.Replace(sql, @"--[^\n]*|(?:(?<!\w)N)?'(?:[^']|'')*'", m =>
+            string s = Regex.Replace(sql, @"'(?:[^']|'')*'", m =>
             {
-                if (m.Value.StartsWith("--")) return " ";
-                lits.Add(m.Value.Substring(m.Value.IndexOf('\'')));
+                lits.Add(m.Value);
                 return "\x01" + (lits.Count - 1) + "\x01";
             });
-            s = Regex.Replace(s, @"\[([^\]]+)\]", m => Regex.IsMatch(m.Groups[1].Value, @"^\w+$") ? m.Groups[1].Value : "\"" + m.Groups[1].Value + "\"");
             // '' against a number column reads as 0: sent as citext, see the operators in functions.sql
             s = Regex.Replace(s, @"(=|<>|!=)\s*\x01\d+\x01|\bin\s*\([^()]*\)", m => Regex.Replace(m.Value, "\x01(\\d+)\x01", l => lits[int.Parse(l.Groups[1].Value)] == "''" ? l.Value + "::citext" : l.Value), ic);
             selects.Clear();
@@ -138,7 +135,7 @@ namespace SqlServer
 
         static string rewrite(string s)
         {
-            // convert(type, expr[, style]), innermost first
+            // convert(varchar(n), d, 103) -> dd/MM/yyyy text, innermost first
             foreach (Match m in Regex.Matches(s, @"\bconvert\s*\(", ic).Cast<Match>().Reverse())
             {
                 List<string> args = new List<string>();
@@ -148,13 +145,8 @@ namespace SqlServer
                     d += s[i] == '(' ? 1 : s[i] == ')' ? -1 : 0;
                     if (d < 0 || d == 0 && s[i] == ',') { args.Add(s.Substring(from, i - from).Trim()); from = i + 1; }
                 }
-                string type = pgtype(args[0]), call;
-                if (args.Count < 3) call = "cast(" + args[1] + " as " + type + ")";
-                else if (type == "timestamp") call = "to_timestamp(" + args[1] + ", '" + styles[args[2]] + "')::timestamp";
-                else call = "cast(to_char(" + args[1] + ", '" + styles[args[2]] + "') as " + type + ")";
-                s = s.Substring(0, m.Index) + call + s.Substring(i);
+                s = s.Substring(0, m.Index) + "cast(to_char(" + args[1] + ", 'DD/MM/YYYY') as " + args[0] + ")" + s.Substring(i);
             }
-            s = Regex.Replace(s, @"\bas\s+(small)?datetime\b", "as timestamp", ic);
             // select distinct comes back sorted, as SQL Server's distinct sort gives it
             if (Regex.IsMatch(s, @"^select\s+distinct\b", ic) && !Regex.Matches(s, @"\border\s+by\b", ic).Cast<Match>().Any(m => depth(s, m.Index) == 0)) s += " order by 1";
             // select top n ... -> select ... limit n, at the end of its own (sub)query
@@ -165,14 +157,6 @@ namespace SqlServer
                 s = s.Substring(0, m.Index) + "select " + m.Groups[1].Value + s.Substring(m.Index + m.Length, i - m.Index - m.Length) + " limit " + m.Groups[2].Value + s.Substring(i);
             }
             return s;
-        }
-
-        static string pgtype(string t)
-        {
-            t = Regex.Replace(t, @"^n?varchar\s*\(\s*max\s*\)$", "text", ic);
-            t = Regex.Replace(t, @"^n?(var)?char\b", "varchar", ic);
-            t = Regex.Replace(t, @"^(small)?datetime$", "timestamp", ic);
-            return Regex.Replace(t, @"^bit$", "boolean", ic);
         }
 
         // PostgreSQL gives names in lower case: take the spelling from the select list

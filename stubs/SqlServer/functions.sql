@@ -23,9 +23,8 @@ create function str_add(text, text) returns text immutable strict language sql a
 create function str_add(citext, citext) returns citext immutable strict language sql as 'select ($1::text || $2::text)::citext';
 create operator + (leftarg = text, rightarg = text, function = str_add);
 create operator + (leftarg = citext, rightarg = citext, function = str_add);
--- isnull, len, getdate
+-- isnull, getdate
 create function isnull(anycompatible, anycompatible) returns anycompatible immutable language sql as 'select coalesce($1, $2)';
 create function isnull(boolean, integer) returns boolean immutable language sql as 'select coalesce($1, $2 <> 0)';
 create function isnull(boolean, boolean) returns boolean immutable language sql as 'select coalesce($1, $2)';
-create function len(text) returns integer immutable language sql as 'select length(rtrim($1))';
 create function getdate() returns timestamp language sql as 'select localtimestamp';
