@@ -15,6 +15,8 @@ public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.Ses
     {
         if (!IsPostBack)
         {
+            txt_fromdate.Text = DateTime.Now.ToString("dd/MM/yyyy");
+            txt_todate.Text = DateTime.Now.ToString("dd/MM/yyyy");
             loadcollege();
             loadfilters();
         }
@@ -646,7 +648,8 @@ public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.Ses
                 double[] amt = amount[dr["App_No"] + "-" + dr["fk"]] as double[];
                 if (amt == null)
                     continue;
-                amt[3] = amt[3] + furamt(dr["paid"]);
+                if (receipt)
+                    amt[3] = amt[3] + furamt(dr["paid"]);
                 string mode = dr["App_No"] + "-m" + dr["PayMode"];
                 amount[mode] = furamt(amount[mode]) + furamt(dr["paid"]);
             }
