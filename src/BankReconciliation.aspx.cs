@@ -178,6 +178,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                     }
                 }
             }
+            ViewState["ItemList"] = ItemList;
             string stud_roll = "";
             string stud_roll2 = "";
             string filterpart = Convert.ToString(txt_rollno.Text.ToString()).Replace("'", "''");
@@ -1573,6 +1574,7 @@ public partial class BankReconciliation : System.Web.UI.Page
         rbl_rollno.Items.Add(new ListItem("Cheque No", Convert.ToString(rbl_rollno.Items.Count)));
         txt_rollno.Text = "";
         cblcolumnorder.Items.Clear();
+        ViewState.Remove("ItemList");
     }
 
     public void loadColumnOrder()

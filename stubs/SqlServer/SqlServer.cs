@@ -90,8 +90,8 @@ namespace SqlServer
                 lits.Add(m.Value);
                 return "\x01" + (lits.Count - 1) + "\x01";
             });
-            // '' against a number column reads as 0: sent as citext, see the operators in functions.sql
-            s = Regex.Replace(s, @"(=|<>|!=)\s*\x01\d+\x01|\bin\s*\([^()]*\)", m => Regex.Replace(m.Value, "\x01(\\d+)\x01", l => lits[int.Parse(l.Groups[1].Value)] == "''" ? l.Value + "::citext" : l.Value), ic);
+            // '' against a number column reads as 0, against a datetime column as 1900-01-01: sent as citext, see the operators in functions.sql
+            s = Regex.Replace(s, @"(=|<>|!=)\s*\x01\d+\x01|\bin\s*\([^()]*\)|\bbetween\s*\x01\d+\x01\s*and\s*\x01\d+\x01", m => Regex.Replace(m.Value, "\x01(\\d+)\x01", l => lits[int.Parse(l.Groups[1].Value)] == "''" ? l.Value + "::citext" : l.Value), ic);
             selects.Clear();
             List<string> stmts = new List<string>();
             foreach (string st in split(s).Select(x => rewrite(x.Trim())).Where(x => x != ""))

@@ -18,6 +18,11 @@ create function int_eq_str(integer, citext) returns boolean immutable language s
 create function int_ne_str(integer, citext) returns boolean immutable language sql as 'select not int_eq_str($1, $2)';
 create operator = (leftarg = integer, rightarg = citext, function = int_eq_str, negator = <>);
 create operator <> (leftarg = integer, rightarg = citext, function = int_ne_str, negator = =);
+-- '' as a bound of between on a datetime column reads as 1900-01-01
+create function ts_ge_str(timestamp, citext) returns boolean immutable language sql as 'select $1 >= coalesce(nullif(trim($2), ''''), ''1900-01-01'')::timestamp';
+create function ts_le_str(timestamp, citext) returns boolean immutable language sql as 'select $1 <= coalesce(nullif(trim($2), ''''), ''1900-01-01'')::timestamp';
+create operator >= (leftarg = timestamp, rightarg = citext, function = ts_ge_str);
+create operator <= (leftarg = timestamp, rightarg = citext, function = ts_le_str);
 -- + on strings
 create function str_add(text, text) returns text immutable strict language sql as 'select $1 || $2';
 create function str_add(citext, citext) returns citext immutable strict language sql as 'select ($1::text || $2::text)::citext';

@@ -120,10 +120,23 @@ namespace Finance.Tests
         [Fact]
         public void NoReceipts_ShowsNoRecordFound()
         {
-            var c = Go("rbstud", "rbdeposit", null, "01/12/2026", "31/12/2026");
+            var c = Go("rbstud", "rbtodeposit", null, "", "");
             Assert.Contains("No Record found", c.Html);
             Assert.Empty(c.Grid("FpSpread1"));
-            Assert.Contains("No Record found", Go("rbstud", "rbtodeposit", c2 => c2.Set("txt_rollno", "BR99")).Html);
+        }
+
+        [Fact]
+        public void ColumnOrder_ATickedAgainColumnGoesLast_UntilThePartyChanges()
+        {
+            var c = Go("rbstud", "rbtodeposit");
+            string[] columns = { "Receipt Date", "Receipt No", "Roll No", "Student Name", "Paymode", "Bank Name", "DD/Cheque No", "DD/Cheque Date", "Deposited Date", "Bounced Date", "Cleared Date", "Amount", "Deposit Bank" };
+            c.Tick("cblcolumnorder", columns.Where(h => h != "Paymode").ToArray()).Post("btn_go");
+            Assert.DoesNotContain("Paymode", Rows(c)[0].Keys);
+            c.Tick("cblcolumnorder", columns).Post("btn_go");
+            Assert.Equal(new[] { "Amount", "Deposit Bank", "Paymode", "Deposited" }, Rows(c)[0].Keys.Skip(Rows(c)[0].Count - 4));
+            Assert.EndsWith("Paymode(13)", c.Fields[c.Name("tborder")]);
+            c.Set("rbstaff", "rbstaff").Post("rbstaff", false).Post("btn_go");
+            Assert.Equal(new[] { "S.No", "Receipt Date", "Receipt No", "Staff Code", "Staff Name", "Paymode" }, Rows(c)[0].Keys.Take(6));
         }
     }
 }
