@@ -1,6 +1,6 @@
 // Stand-in for SQL Server: an ADO.NET provider (invariant name "SqlServer") that takes the T-SQL the
 // pages send, rewrites it for PostgreSQL and runs it through Npgsql. The T-SQL functions and operators
-// it leaves as they are (+ on strings, isnull, getdate, bit against 0/1) are in functions.sql.
+// it leaves as they are (+ on strings, isnull, bit against 0/1) are in functions.sql.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,7 +15,6 @@ namespace SqlServer
     {
         public static readonly SqlServerFactory Instance = new SqlServerFactory();
         public override DbConnection CreateConnection() { return new SqlServerConnection(); }
-        public override DbCommand CreateCommand() { return new SqlServerCommand(); }
         public override DbDataAdapter CreateDataAdapter() { return new SqlServerDataAdapter(); }
     }
 
@@ -109,26 +108,18 @@ namespace SqlServer
             return d;
         }
 
-        // a batch without semicolons: a new statement at each top-level select/insert/update/delete...,
-        // but not at "union select" nor at the select of "insert ... select"
+        // a batch without semicolons: a new statement at each top-level select/insert/update/delete
         static IEnumerable<string> split(string s)
         {
             int start = 0;
-            bool selected = false;
-            foreach (Match m in Regex.Matches(s, @";|\b(select|insert|update|delete|create|drop|alter|truncate|exec|declare)\b", ic))
+            foreach (Match m in Regex.Matches(s, @";|\b(select|insert|update|delete)\b", ic))
             {
                 if (depth(s, m.Index) != 0) continue;
                 string cur = s.Substring(start, m.Index - start).Trim();
-                bool sel = m.Value.ToLower() == "select";
-                if (m.Value != ";" && (cur == "" || sel && (Regex.IsMatch(cur, @"\b(union|all|except|intersect)$", ic)
-                    || !selected && Regex.IsMatch(cur, @"^insert\b", ic) && !Regex.IsMatch(cur, @"\bvalues\b", ic))))
-                {
-                    selected |= sel;
+                if (m.Value != ";" && cur == "")
                     continue;
-                }
                 yield return cur;
                 start = m.Value == ";" ? m.Index + 1 : m.Index;
-                selected = sel;
             }
             yield return s.Substring(start);
         }
@@ -149,13 +140,6 @@ namespace SqlServer
             }
             // select distinct comes back sorted, as SQL Server's distinct sort gives it
             if (Regex.IsMatch(s, @"^select\s+distinct\b", ic) && !Regex.Matches(s, @"\border\s+by\b", ic).Cast<Match>().Any(m => depth(s, m.Index) == 0)) s += " order by 1";
-            // select top n ... -> select ... limit n, at the end of its own (sub)query
-            foreach (Match m in Regex.Matches(s, @"\bselect\s+(distinct\s+)?top\s*\(?\s*(\d+)\s*\)?", ic).Cast<Match>().Reverse())
-            {
-                int i = m.Index + m.Length;
-                for (int d = 0; i < s.Length && (d += s[i] == '(' ? 1 : s[i] == ')' ? -1 : 0) >= 0; i++) ;
-                s = s.Substring(0, m.Index) + "select " + m.Groups[1].Value + s.Substring(m.Index + m.Length, i - m.Index - m.Length) + " limit " + m.Groups[2].Value + s.Substring(i);
-            }
             return s;
         }
 

@@ -1,19 +1,10 @@
 -- Stand-in for SQL Server: the T-SQL functions and operators the pages use, on PostgreSQL.
--- bit columns are boolean: 0/1 go in by assignment, compare with 0/1 and '0'/'1'
-update pg_cast set castcontext = 'a' where castsource = 'integer'::regtype and casttarget = 'boolean'::regtype;
+-- bit columns are boolean: compared with 0/1
 create function bool_eq_int(boolean, integer) returns boolean immutable language sql as 'select $1 = ($2 <> 0)';
 create function bool_ne_int(boolean, integer) returns boolean immutable language sql as 'select $1 <> ($2 <> 0)';
 create operator = (leftarg = boolean, rightarg = integer, function = bool_eq_int, negator = <>);
 create operator <> (leftarg = boolean, rightarg = integer, function = bool_ne_int, negator = =);
-create function bool_eq_str(boolean, citext) returns boolean immutable language sql as 'select $1 = coalesce(nullif(trim($2), ''''), ''0'')::boolean';
-create function bool_ne_str(boolean, citext) returns boolean immutable language sql as 'select not bool_eq_str($1, $2)';
-create operator = (leftarg = boolean, rightarg = citext, function = bool_eq_str, negator = <>);
-create operator <> (leftarg = boolean, rightarg = citext, function = bool_ne_str, negator = =);
 -- '' compared with a number column reads as 0 (the stand-in sends it as ''::citext)
-create function int_eq_str(bigint, citext) returns boolean immutable language sql as 'select $1 = coalesce(nullif(trim($2), ''''), ''0'')::bigint';
-create function int_ne_str(bigint, citext) returns boolean immutable language sql as 'select not int_eq_str($1, $2)';
-create operator = (leftarg = bigint, rightarg = citext, function = int_eq_str, negator = <>);
-create operator <> (leftarg = bigint, rightarg = citext, function = int_ne_str, negator = =);
 create function int_eq_str(integer, citext) returns boolean immutable language sql as 'select $1 = coalesce(nullif(trim($2), ''''), ''0'')::bigint';
 create function int_ne_str(integer, citext) returns boolean immutable language sql as 'select not int_eq_str($1, $2)';
 create operator = (leftarg = integer, rightarg = citext, function = int_eq_str, negator = <>);
@@ -24,12 +15,8 @@ create function ts_le_str(timestamp, citext) returns boolean immutable language 
 create operator >= (leftarg = timestamp, rightarg = citext, function = ts_ge_str);
 create operator <= (leftarg = timestamp, rightarg = citext, function = ts_le_str);
 -- + on strings
-create function str_add(text, text) returns text immutable strict language sql as 'select $1 || $2';
 create function str_add(citext, citext) returns citext immutable strict language sql as 'select ($1::text || $2::text)::citext';
-create operator + (leftarg = text, rightarg = text, function = str_add);
 create operator + (leftarg = citext, rightarg = citext, function = str_add);
--- isnull, getdate
+-- isnull
 create function isnull(anycompatible, anycompatible) returns anycompatible immutable language sql as 'select coalesce($1, $2)';
 create function isnull(boolean, integer) returns boolean immutable language sql as 'select coalesce($1, $2 <> 0)';
-create function isnull(boolean, boolean) returns boolean immutable language sql as 'select coalesce($1, $2)';
-create function getdate() returns timestamp language sql as 'select localtimestamp';
