@@ -57,7 +57,7 @@ namespace FarPoint.Web.Spread
             Row row; Column col;
             if (s.rows.TryGetValue(R, out row) && row.v[i] != null) return row.v[i];
             if (s.cols.TryGetValue(C, out col) && col.v[i] != null) return col.v[i];
-            return s.DefaultStyle.v[i];
+            return null;
         }
         public object Value { get { return v[10]; } set { v[10] = value; } }
         public string Text { get { return Convert.ToString(v[10]); } set { v[10] = value; } }
@@ -65,10 +65,7 @@ namespace FarPoint.Web.Spread
         public string Note { get { return (string)v[12]; } set { v[12] = value; } }
     }
 
-    public class Row : StyleInfo
-    {
-        public bool Visible { get { return Get(14, true); } set { v[14] = value; } }
-    }
+    public class Row : StyleInfo { }
 
     public class Column : StyleInfo
     {
@@ -105,7 +102,7 @@ namespace FarPoint.Web.Spread
     {
         SheetView s;
         internal ColumnCollection(SheetView s) { this.s = s; }
-        public int Count { get { return s.ColumnCount; } set { s.ColumnCount = value; } }
+        public int Count { get { return s.ColumnCount; } }
         public Column this[int c] { get { Column x; if (!s.cols.TryGetValue(c, out x)) s.cols[c] = x = new Column(); return x; } }
     }
 
@@ -125,7 +122,6 @@ namespace FarPoint.Web.Spread
         internal ColumnHeader(SheetView s) { this.s = s; Cells = new CellCollection(s, true); }
         public CellCollection Cells { get; private set; }
         public StyleInfo DefaultStyle { get; set; } = new StyleInfo();
-        public bool Visible { get; set; } = true;
         public int RowCount
         {
             get { return rowCount; }
@@ -160,7 +156,6 @@ namespace FarPoint.Web.Spread
         public string SheetName { get; set; } = "Sheet1";
         public int PageSize { get; set; } = 10;
         public bool AutoPostBack { get; set; }
-        public StyleInfo DefaultStyle { get; set; } = new StyleInfo();
         public ColumnHeader ColumnHeader { get; private set; }
         public RowHeader RowHeader { get; private set; } = new RowHeader();
         public CellCollection Cells { get; private set; }
@@ -238,8 +233,7 @@ namespace FarPoint.Web.Spread
         internal object Save()
         {
             return new object[] { SheetName, rowCount, colCount, PageSize, AutoPostBack,
-                RowHeader.Visible, ColumnHeader.Visible, ColumnHeader.RowCount,
-                Pack(DefaultStyle.v), Pack(ColumnHeader.DefaultStyle.v),
+                RowHeader.Visible, ColumnHeader.RowCount, Pack(ColumnHeader.DefaultStyle.v),
                 PackCells(Cells), PackCells(ColumnHeader.Cells), PackLines(rows), PackLines(cols),
                 SpanModel.spans.ToArray(), ColumnHeaderSpanModel.spans.ToArray() };
         }
@@ -250,20 +244,19 @@ namespace FarPoint.Web.Spread
             SheetView s = new SheetView();
             s.SheetName = (string)a[0]; s.rowCount = (int)a[1]; s.colCount = (int)a[2]; s.PageSize = (int)a[3];
             s.AutoPostBack = (bool)a[4];
-            s.RowHeader.Visible = (bool)a[5]; s.ColumnHeader.Visible = (bool)a[6]; s.ColumnHeader.RowCount = (int)a[7];
-            if (a[8] != null) s.DefaultStyle.v = Unpack(a[8]);
-            if (a[9] != null) s.ColumnHeader.DefaultStyle.v = Unpack(a[9]);
+            s.RowHeader.Visible = (bool)a[5]; s.ColumnHeader.RowCount = (int)a[6];
+            if (a[7] != null) s.ColumnHeader.DefaultStyle.v = Unpack(a[7]);
             CellCollection[] cc = { s.Cells, s.ColumnHeader.Cells };
             for (int k = 0; k < 2; k++)
             {
-                ArrayList l = (ArrayList)a[10 + k];
+                ArrayList l = (ArrayList)a[8 + k];
                 for (int i = 0; i < l.Count; i += 3) cc[k][(int)l[i], (int)l[i + 1]].v = Unpack(l[i + 2]);
             }
-            ArrayList rl = (ArrayList)a[12], cl = (ArrayList)a[13];
+            ArrayList rl = (ArrayList)a[10], cl = (ArrayList)a[11];
             for (int i = 0; i < rl.Count; i += 2) s.Rows[(int)rl[i]].v = Unpack(rl[i + 1]);
             for (int i = 0; i < cl.Count; i += 2) s.Columns[(int)cl[i]].v = Unpack(cl[i + 1]);
-            s.SpanModel.spans.AddRange((int[][])a[14]);
-            s.ColumnHeaderSpanModel.spans.AddRange((int[][])a[15]);
+            s.SpanModel.spans.AddRange((int[][])a[12]);
+            s.ColumnHeaderSpanModel.spans.AddRange((int[][])a[13]);
             return s;
         }
     }
@@ -279,8 +272,7 @@ namespace FarPoint.Web.Spread
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public SheetViewCollection Sheets { get { return sheets; } }
-        public int ActiveSheetViewIndex { get; set; }
-        public SheetView ActiveSheetView { get { return sheets[ActiveSheetViewIndex]; } }
+        public SheetView ActiveSheetView { get { return sheets[0]; } }
         public ColumnCollection Columns { get { return ActiveSheetView.Columns; } }
         public CommandBarInfo CommandBar { get; private set; }
         public bool ShowHeaderSelection { get; set; }
@@ -292,16 +284,15 @@ namespace FarPoint.Web.Spread
         {
             ArrayList l = new ArrayList();
             foreach (SheetView s in sheets) l.Add(s.Save());
-            return new Triplet(base.SaveViewState(), l, ActiveSheetViewIndex);
+            return new Pair(base.SaveViewState(), l);
         }
 
         protected override void LoadViewState(object state)
         {
-            Triplet t = (Triplet)state;
+            Pair t = (Pair)state;
             base.LoadViewState(t.First);
             sheets.Clear();
             foreach (object o in (ArrayList)t.Second) sheets.Add(SheetView.Load(o));
-            ActiveSheetViewIndex = (int)t.Third;
         }
 
         static bool IsOn(object v)
@@ -346,8 +337,8 @@ namespace FarPoint.Web.Spread
             SheetView s = ActiveSheetView;
             List<int> vc = new List<int>(), vr = new List<int>(), hr = new List<int>();
             for (int c = 0; c < s.ColumnCount; c++) if (s.Columns[c].Visible) vc.Add(c);
-            for (int r = 0; r < s.RowCount; r++) if (s.Rows[r].Visible) vr.Add(r);
-            for (int r = 0; s.ColumnHeader.Visible && r < s.ColumnHeader.RowCount; r++) hr.Add(r);
+            for (int r = 0; r < s.RowCount; r++) vr.Add(r);
+            for (int r = 0; r < s.ColumnHeader.RowCount; r++) hr.Add(r);
             w.Write("<table border=\"1\" cellspacing=\"0\" cellpadding=\"2\" style=\"border-collapse:collapse\"><colgroup>");
             if (s.RowHeader.Visible) w.Write("<col />");
             foreach (int c in vc) w.Write(s.Columns[c].Width > 0 ? "<col style=\"width:" + s.Columns[c].Width + "px\" />" : "<col />");
