@@ -528,18 +528,23 @@ public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.Ses
 
     public string getcolorder(CheckBoxList cbl, string text)
     {
-        SortedList order = new SortedList();
-        for (int i = 0; i < cbl.Items.Count; i++)
+        string colorder = "";
+        ArrayList named = new ArrayList();
+        foreach (string item in text.Split(','))
         {
-            if (cbl.Items[i].Selected)
+            string col = item.IndexOf('(') > 0 ? item.Substring(0, item.IndexOf('(')).Trim() : item.Trim();
+            ListItem li = cbl.Items.FindByText(col);
+            if (li != null && li.Selected && !named.Contains(col))
             {
-                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(text, "(?<![A-Za-z])" + System.Text.RegularExpressions.Regex.Escape(cbl.Items[i].Text) + "(?![A-Za-z]| [A-Za-z])");
-                order.Add((m.Success ? m.Index : text.Length) * 100 + i, cbl.Items[i].Text);
+                named.Add(col);
+                colorder = colorder + (colorder == "" ? "" : ",") + col;
             }
         }
-        string colorder = "";
-        foreach (DictionaryEntry de in order)
-            colorder = colorder + (colorder == "" ? "" : ",") + de.Value;
+        foreach (ListItem li in cbl.Items)
+        {
+            if (li.Selected && !named.Contains(li.Text))
+                colorder = colorder + (colorder == "" ? "" : ",") + li.Text;
+        }
         return colorder;
     }
 
