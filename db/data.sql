@@ -31,7 +31,7 @@ INSERT INTO CO_VendorMaster (VendorPK, VendorCode, VendorCompName, VendorType, c
 INSERT INTO IM_VendorContactMaster (VendorContactPK, VendorFK, VenContactName) VALUES (611, 601, 'Ganesh'), (612, 602, 'Lakshmi')
 -- Receipts of November 2026 (MemType 1 student, 2 staff, 3 vendor, 4 others; PayMode 1 cash, 2 cheque, 3 DD):
 -- x01 to deposit, x02 deposited, x03 bounced, x04 cleared, x05 cancelled; students have a cheque and a DD in each state
--- (RC104 is paid on two rows), RC111 is of college 14 and RC112 is cash.
+-- (RC104 is paid on two rows), RC111 is of college 14 and RC112 is cash; SF206 is a cheque paid to staff (TransType 2).
 INSERT INTO FT_FinDailyTransaction (TransCode, TransDate, App_No, MemType, TransType, PayMode, FinYearFK, Debit, Credit, DDNo, DDDate, DDBankCode, DepositBankCode, IsDeposited, DepositedDate, IsBounced, BouncedDate, IsCollected, CollectedDate, IsCanceled) VALUES
  ('RC101', '20261103', 1, 1, 1, 2, 1, 1100, 0, '100101', '20261102', 1, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
  ('RC102', '20261103', 2, 1, 1, 3, 1, 1200, 0, '200102', '20261101', 2, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
@@ -51,6 +51,7 @@ INSERT INTO FT_FinDailyTransaction (TransCode, TransDate, App_No, MemType, Trans
  ('SF203', '20261105', 501, 2, 1, 3, 1, 3300, 0, '200203', '20261104', 3, 2, '1', '20261107', '1', '20261110', '0', NULL, '0'),
  ('SF204', '20261106', 502, 2, 1, 2, 1, 3400, 0, '100204', '20261105', 1, 1, '1', '20261108', '0', NULL, '1', '20261111', '0'),
  ('SF205', '20261109', 501, 2, 1, 2, 1, 3500, 0, '100205', '20261108', 2, NULL, '0', NULL, '0', NULL, '0', NULL, '1'),
+ ('SF206', '20261103', 501, 2, 2, 2, 1, 0, 3600, '100206', '20261103', 2, NULL, '0', NULL, '0', NULL, '0', NULL, '0'),
  ('VN301', '20261103', 611, 3, 1, 3, 1, 4100, 0, '200301', '20261102', 2, NULL, '0', NULL, '0', NULL, '0', NULL, '0'),
  ('VN302', '20261104', 612, 3, 1, 2, 1, 4200, 0, '100302', '20261103', 3, 2, '1', '20261106', '0', NULL, '0', NULL, '0'),
  ('VN303', '20261105', 611, 3, 1, 2, 1, 4300, 0, '100303', '20261104', 1, 1, '1', '20261107', '1', '20261110', '0', NULL, '0'),

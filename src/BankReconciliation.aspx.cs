@@ -378,7 +378,7 @@ public partial class BankReconciliation : System.Web.UI.Page
             string datewiseqry = "";
             string bankfkval = "";
             bankfkval = Convert.ToString(getCblSelectedValue(cblbank));
-            if (selectindex == 1)
+            if (selectindex == 1 || selectindex == 0)
             {
                 if (rbstud.Checked == true)
                 {
@@ -549,7 +549,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                 {
                     if (rbtodeposit.Checked == true)
                     {
-                        query = " select convert(varchar(10),transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(debit) as Amount,ISNULL( IsDeposited,'0') as IsDeposited,ISNULL( IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and T.latestrec ='1'   " + datewiseqry + " ";
+                        query = " select convert(varchar(10),transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(debit) as Amount,ISNULL( IsDeposited,'0') as IsDeposited,ISNULL( IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and T.latestrec ='1' and f.TransType =1   " + datewiseqry + " ";
 
                         query = query + "  and s.college_code='" + collegecode1 + "'";
                         if (usBasedRights == true)
@@ -560,7 +560,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                     }
                     else
                     {
-                        query = " select ft.bankfk, convert(varchar(10),f.transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(f.debit) as Amount,ISNULL( f.IsDeposited,'0') as IsDeposited,ISNULL( f.IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T,FT_FinBankTransaction ft,FM_FinBankMaster bm where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and bm.BankPK =ft.BankFK and f.Transcode=ft.DailyTransId and T.latestrec ='1' " + datewiseqry + "  ";
+                        query = " select ft.bankfk, convert(varchar(10),f.transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(f.debit) as Amount,ISNULL( f.IsDeposited,'0') as IsDeposited,ISNULL( f.IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T,FT_FinBankTransaction ft,FM_FinBankMaster bm where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and bm.BankPK =ft.BankFK and f.Transcode=ft.DailyTransId and T.latestrec ='1' and f.TransType =1 " + datewiseqry + "  ";
                         query = query + "  and s.college_code='" + collegecode1 + "'";
                         if (usBasedRights == true)
                         {
@@ -575,7 +575,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                 {
                     if (rbtodeposit.Checked == true)
                     {
-                        query = " select convert(varchar(10),transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(debit) as Amount,ISNULL( IsDeposited,'0') as IsDeposited,ISNULL( IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and T.latestrec ='1'   " + stud_roll2 + " " + datewiseqry;
+                        query = " select convert(varchar(10),transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(debit) as Amount,ISNULL( IsDeposited,'0') as IsDeposited,ISNULL( IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and T.latestrec ='1' and f.TransType =1   " + stud_roll2 + " " + datewiseqry;
                         if (usBasedRights == true)
                         {
                             query = query + "  and s.college_code='" + collegecode1 + "'";
@@ -584,7 +584,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                     }
                     else
                     {
-                        query = " select ft.bankfk, convert(varchar(10),f.transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(f.debit) as Amount,ISNULL( f.IsDeposited,'0') as IsDeposited,ISNULL( f.IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T,FT_FinBankTransaction ft,FM_FinBankMaster bm where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and bm.BankPK =ft.BankFK  and f.Transcode=ft.DailyTransId and T.latestrec ='1' " + stud_roll2 + " " + datewiseqry + "  ";
+                        query = " select ft.bankfk, convert(varchar(10),f.transdate,103) as transdate,transcode,f.App_no,sa.appl_id,s.staff_code,s.staff_name ,case when f.paymode=2 then 'Cheque' when f.paymode='3' then 'DD' end paymode,f.paymode as pay,(select TextVal from textvaltable b where b.TextCode = f.DDBankCode) bankname,(select BankName from FM_FinBankMaster b where b.BankPK = f.DepositBankCode) depositbankname,CONVERT(varchar(10), depositedDate,103) as depositedDate,CONVERT(varchar(10),BouncedDate,103) as BouncedDate,CONVERT(varchar(10),CollectedDate,103) as CollectedDate ,ddno,convert(varchar(10),dddate,103) as dddate,SUM(f.debit) as Amount,ISNULL( f.IsDeposited,'0') as IsDeposited,ISNULL( f.IsBounced,'0') as IsBounced ,ISNULL( IsCollected,'0') as Cleared from FT_FinDailyTransaction f,staff_appl_master sa,staffmaster s,hrdept_master h,desig_master d,stafftrans T,FT_FinBankTransaction ft,FM_FinBankMaster bm where sa.appl_no =s.appl_no and f.App_No =sa.appl_id and t.dept_code =h.dept_code and t.desig_code =d.desig_code and T.staff_code =s.staff_code and bm.BankPK =ft.BankFK  and f.Transcode=ft.DailyTransId and T.latestrec ='1' and f.TransType =1 " + stud_roll2 + " " + datewiseqry + "  ";
                         if (usBasedRights == true)
                         {
                             query = query + "  and s.college_code='" + collegecode1 + "'";
@@ -1424,7 +1424,8 @@ public partial class BankReconciliation : System.Web.UI.Page
                                 double.TryParse(Convert.ToString(pair.Value), out totalval);
                                 string setdate = pair.Key.ToString();
                                 FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].Rows.Count - 1, 1].Text = setdate;
-                                FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].Rows.Count - 1, 12].Text=Convert.ToString(totalval);
+                                if (ItemList.Contains("Amount"))
+                                    FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].Rows.Count - 1, ItemList.IndexOf("Amount") + 1].Text=Convert.ToString(totalval);
                             }
                             hreceipt_date.Clear();
                         }
@@ -1510,8 +1511,10 @@ public partial class BankReconciliation : System.Web.UI.Page
                 imgdiv2.Visible = true;
             }
         }
-        catch
+        catch (Exception ex)
         {
+            lblerr.Text = HttpUtility.HtmlEncode(ex.Message);
+            lblerr.Visible = true;
         }
     }
     #endregion

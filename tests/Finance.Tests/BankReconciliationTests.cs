@@ -77,11 +77,8 @@ namespace Finance.Tests
             Assert.Equal("SF202,SF203,SF204", Codes(Go("rbstaff", "rbdeposit")));
             Assert.Equal("VN302,VN304", Codes(Go("rbvendor", "rbbounce")));
             Assert.Equal("OT402", Codes(Go("rbothers", "rbclear")));
-            // the report does not filter by date or state: the cancelled receipts are there too
-            var report = Codes(Go("rbstud", "rbtodeposit", c => c.Set("rbreport", "rbreport"), "01/12/2026", "31/12/2026")).Split(',');
-            Assert.Subset(new HashSet<string>(report), new HashSet<string> { "RC101", "RC102", "RC103", "RC104", "RC105", "RC106", "RC107", "RC108", "RC109", "RC110" });
-            Assert.DoesNotContain("RC111", report);
-            Assert.DoesNotContain("RC112", report);
+            // the report keeps to the dates and the state as the entry does
+            Assert.Equal("RC103,RC104", Codes(Go("rbstud", "rbdeposit", c => c.Set("rbreport", "rbreport"), "01/11/2026", "06/11/2026")));
         }
 
         [Fact]
@@ -93,11 +90,21 @@ namespace Finance.Tests
             for (int i = 0; i < rows.Count; i++)
                 if (IsReceipt(rows[i]))
                     Assert.Contains(rows[i]["Deposit Bank"] + "-", string.Join("|", rows.Take(i).Select(r => r["S.No"])));
-            var totals = rows.Where(r => r["S.No"] == "Total").Select(r => Cell(r, "Receipt Date") + " " + Cell(r, "Amount")).OrderBy(t => t);
-            Assert.Equal(new[] { "04/11/2026 2700", "05/11/2026 3100", "06/11/2026 3500" }, totals);
+            Assert.Equal(new[] { "04/11/2026 2700", "05/11/2026 3100", "06/11/2026 3500" }, Totals(rows));
             int last = rows.FindLastIndex(r => Cell(r, "Receipt Date") == "06/11/2026" && IsReceipt(r));
             Assert.Equal("Total", rows[last + 1]["S.No"]);
+            // with a column unticked the total stays under Amount
+            var c = Go("rbstud", "rbdeposit");
+            c.Tick("cblcolumnorder", Columns.Where(h => h != "Paymode").ToArray()).Post("btn_go");
+            Assert.Equal(new[] { "04/11/2026 2700", "05/11/2026 3100", "06/11/2026 3500" }, Totals(Rows(c)));
         }
+
+        static IEnumerable<string> Totals(List<Dictionary<string, string>> rows)
+        {
+            return rows.Where(r => r["S.No"] == "Total").Select(r => Cell(r, "Receipt Date") + " " + Cell(r, "Amount")).OrderBy(t => t);
+        }
+
+        static readonly string[] Columns = { "Receipt Date", "Receipt No", "Roll No", "Student Name", "Paymode", "Bank Name", "DD/Cheque No", "DD/Cheque Date", "Deposited Date", "Bounced Date", "Cleared Date", "Amount", "Deposit Bank" };
 
         [Fact]
         public void ChequeOrDD_Alone()
@@ -126,13 +133,19 @@ namespace Finance.Tests
         }
 
         [Fact]
+        public void ImpossibleDate_ShowsTheError()
+        {
+            var c = Go("rbstud", "rbtodeposit", null, "31/11/2026", "30/11/2026");
+            Assert.Matches("id=\"ctl00_MainContent_lblerr\"[^>]*>[^<]+</span>", c.Html);
+        }
+
+        [Fact]
         public void ColumnOrder_ATickedAgainColumnGoesLast_UntilThePartyChanges()
         {
             var c = Go("rbstud", "rbtodeposit");
-            string[] columns = { "Receipt Date", "Receipt No", "Roll No", "Student Name", "Paymode", "Bank Name", "DD/Cheque No", "DD/Cheque Date", "Deposited Date", "Bounced Date", "Cleared Date", "Amount", "Deposit Bank" };
-            c.Tick("cblcolumnorder", columns.Where(h => h != "Paymode").ToArray()).Post("btn_go");
+            c.Tick("cblcolumnorder", Columns.Where(h => h != "Paymode").ToArray()).Post("btn_go");
             Assert.DoesNotContain("Paymode", Rows(c)[0].Keys);
-            c.Tick("cblcolumnorder", columns).Post("btn_go");
+            c.Tick("cblcolumnorder", Columns).Post("btn_go");
             Assert.Equal(new[] { "Amount", "Deposit Bank", "Paymode", "Deposited" }, Rows(c)[0].Keys.Skip(Rows(c)[0].Count - 4));
             Assert.EndsWith("Paymode(13)", c.Fields[c.Name("tborder")]);
             c.Set("rbstaff", "rbstaff").Post("rbstaff", false).Post("btn_go");
