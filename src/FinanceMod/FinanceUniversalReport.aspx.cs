@@ -768,8 +768,9 @@ public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.Ses
             btnExcel.Visible = true;
             btnprintmasterhed.Visible = true;
         }
-        catch
+        catch (Exception ex)
         {
+            furscript("alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');");
         }
     }
 
