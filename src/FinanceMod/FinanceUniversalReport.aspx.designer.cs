@@ -1,6 +1,6 @@
 //------------------------------------------------------------------------------
 // Control fields of FinanceUniversalReport, assigned by the compiled page
-// (ASP.financemod_financeuniversalreport_aspx in App_Web_3micvghd.3.cs).
+// (ASP.financemod_financeuniversalreport_aspx in FinanceUniversalReport.aspx.g.cs).
 //------------------------------------------------------------------------------
 
 public partial class FinanceUniversalReport
