@@ -1089,13 +1089,13 @@ public partial class BankReconciliation : System.Web.UI.Page
                                 FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Font.Name = "Book Antiqua";
                                 FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Font.Size = FontUnit.Medium;
                             }
-                            int yaya = 0;
+                            int bouncedval = 0;
                             int deposttval = 0;
                             int deposttval2 = 0;
                             bool isDeposited = false;
                             bool isCleared = false;
-                            int depositcolno = 0;
                             int clearedcolno = 0;
+                            int bouncecolno = 0;
                             if (rbentry.Checked == true)
                             {
                                 for (int e = 0; e < ItemEmpty.Count; e++)
@@ -1109,7 +1109,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     if (Convert.ToString(ItemEmpty[e]) == "ToBe Deposited")
                                     {
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["IsDeposited"]);
-                                        yaya = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
+                                        bouncedval = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
                                         ctcindex2.AutoPostBack = false;
                                         if ((ss.Trim() == "False") || (ss.Trim() == "0"))
@@ -1134,7 +1134,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     if (Convert.ToString(ItemEmpty[e]) == "Deposited")
                                     {
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["IsDeposited"]);
-                                        yaya = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
+                                        bouncedval = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
                                         ctcindex2.AutoPostBack = false;
                                         if ((ss.Trim() != "False") && (ss.Trim() != "0"))
@@ -1145,7 +1145,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                             FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Value = ii;
                                             FpSpread1.Sheets[0].Columns[FpSpread1.Sheets[0].ColumnCount - 1].Visible = false;
                                             divbtn.Visible = false;
-                                            if (yaya == 1)
+                                            if (bouncedval == 1)
                                             {
                                                 FpSpread1.Sheets[0].Rows[FpSpread1.Sheets[0].RowCount - 1].BackColor = ColorTranslator.FromHtml("#ffbf00");
                                             }
@@ -1170,7 +1170,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     }
                                     if (Convert.ToString(ItemEmpty[e]) == "Bounce")
                                     {
-                                        clearedcolno = colindex;
+                                        bouncecolno = colindex;
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
                                         ctcindex2.AutoPostBack = true;
@@ -1214,10 +1214,10 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     }
                                     if (Convert.ToString(ItemEmpty[e]) == "Cleared")
                                     {
-                                        depositcolno = colindex;
+                                        clearedcolno = colindex;
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsDeposited"]);
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
-                                        yaya = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
+                                        bouncedval = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         ctcindex2.AutoPostBack = false;
                                         if ((ss.Trim() == "False") || (ss.Trim() == "0"))
                                         {
@@ -1246,7 +1246,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                                 FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Locked = false;
                                             }
                                         }
-                                        if (yaya == 1)
+                                        if (bouncedval == 1)
                                         {
                                             FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Locked = true;
                                             FpSpread1.Sheets[0].Rows[FpSpread1.Sheets[0].RowCount - 1].BackColor = ColorTranslator.FromHtml("#ffbf00");
@@ -1278,7 +1278,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     if ((rbtodeposit.Checked == true) && (Convert.ToString(ItemEmpty[e]) == "Deposited"))
                                     {
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["IsDeposited"]);
-                                        yaya = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
+                                        bouncedval = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
                                         if ((ss.Trim() == "False") || (ss.Trim() == "0"))
                                         {
@@ -1303,7 +1303,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     if ((rbtodeposit.Checked == false) && (Convert.ToString(ItemEmpty[e]) == "Deposited"))
                                     {
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["IsDeposited"]);
-                                        yaya = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
+                                        bouncedval = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
                                         if ((ss.Trim() != "False") && (ss.Trim() != "0"))
                                         {
@@ -1324,7 +1324,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     }
                                     if (Convert.ToString(ItemEmpty[e]) == "Bounce")
                                     {
-                                        clearedcolno = colindex;
+                                        bouncecolno = colindex;
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         deposttval2 = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
                                         if ((ss.Trim() != "False") && (ss.Trim() != "0"))
@@ -1364,9 +1364,9 @@ public partial class BankReconciliation : System.Web.UI.Page
                                     }
                                     if (Convert.ToString(ItemEmpty[e]) == "Cleared")
                                     {
-                                        depositcolno = colindex;
+                                        clearedcolno = colindex;
                                         ss = Convert.ToString(dv1_ds.Tables[0].Rows[cc]["Cleared"]);
-                                        yaya = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
+                                        bouncedval = Convert.ToInt32(dv1_ds.Tables[0].Rows[cc]["IsBounced"]);
                                         if ((ss.Trim() != "False") && (ss.Trim() != "0"))
                                         {
                                             ii = 1;
@@ -1395,7 +1395,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                                                 FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Locked = false;
                                             }
                                         }
-                                        if (yaya == 1)
+                                        if (bouncedval == 1)
                                         {
                                             FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, colindex].Locked = true;
                                             FpSpread1.Sheets[0].Rows[FpSpread1.Sheets[0].RowCount - 1].BackColor = ColorTranslator.FromHtml("#ffbf00");
@@ -1409,8 +1409,8 @@ public partial class BankReconciliation : System.Web.UI.Page
                             }
                             if (isDeposited || isCleared)
                             {
+                                FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, bouncecolno].Locked = true;
                                 FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, clearedcolno].Locked = true;
-                                FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, depositcolno].Locked = true;
                             }
                         }
                         if ((rbtodeposit.Checked == false) && hasvalue.ContainsKey("Deposited"))
