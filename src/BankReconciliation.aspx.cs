@@ -74,19 +74,19 @@ public partial class BankReconciliation : System.Web.UI.Page
             }
 
             string orderbyStr = "";
-            fromdate = Convert.ToString(txt_fromdate.Text).Replace("'", "''");
-            todate = Convert.ToString(txt_todate.Text).Replace("'", "''");
+            fromdate = txt_fromdate.Text.Replace("'", "''");
+            todate = txt_todate.Text.Replace("'", "''");
             if ((fromdate != "") && (todate != ""))
             {
                 string[] spf1 = fromdate.Split('/');
                 if (spf1.Length == 3)
                 {
-                    fromdate = spf1[1].ToString() + "/" + spf1[0].ToString() + "/" + spf1[2].ToString();
+                    fromdate = spf1[1] + "/" + spf1[0] + "/" + spf1[2];
                 }
                 string[] spf2 = todate.Split('/');
                 if (spf2.Length == 3)
                 {
-                    todate = spf2[1].ToString() + "/" + spf2[0].ToString() + "/" + spf2[2].ToString();
+                    todate = spf2[1] + "/" + spf2[0] + "/" + spf2[2];
                 }
             }
 
@@ -181,7 +181,7 @@ public partial class BankReconciliation : System.Web.UI.Page
             ViewState["ItemList"] = ItemList;
             string stud_roll = "";
             string stud_roll2 = "";
-            string filterpart = Convert.ToString(txt_rollno.Text.ToString()).Replace("'", "''");
+            string filterpart = txt_rollno.Text.Replace("'", "''");
             if (rbstud.Checked == true)
             {
                 if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) == 0)
@@ -377,7 +377,7 @@ public partial class BankReconciliation : System.Web.UI.Page
             ds1.Clear();
             string datewiseqry = "";
             string bankfkval = "";
-            bankfkval = Convert.ToString(getCblSelectedValue(cblbank));
+            bankfkval = getCblSelectedValue(cblbank);
             if (selectindex == 1 || selectindex == 0)
             {
                 if (rbstud.Checked == true)
@@ -1057,7 +1057,7 @@ public partial class BankReconciliation : System.Web.UI.Page
                             for (int i = 0; i < ItemList.Count; i++)
                             {
                                 string itemname = Convert.ToString(ItemList[i]);
-                                string itemname2 = Convert.ToString(ActiveHashtable[itemname].ToString()).ToUpperInvariant();
+                                string itemname2 = ActiveHashtable[itemname].ToString().ToUpperInvariant();
 
                                 colindex++;
                                 TextCellType txt1 = new TextCellType();
@@ -1633,9 +1633,9 @@ public partial class BankReconciliation : System.Web.UI.Page
             if (cbl.Items[i].Selected == true)
             {
                 if (val == "")
-                    val = Convert.ToString(cbl.Items[i].Value);
+                    val = cbl.Items[i].Value;
                 else
-                    val = val + "','" + Convert.ToString(cbl.Items[i].Value);
+                    val = val + "','" + cbl.Items[i].Value;
             }
         }
         return val;

@@ -855,7 +855,7 @@ public partial class FinanceUniversalReport : System.Web.UI.Page, System.Web.Ses
         {
             string degreedetails = "Finance Universal Report";
             string pagename = "FinanceUniversalReport.aspx";
-            Printcontrolhed.loadspreaddetails(spreadDet, pagename, degreedetails, Convert.ToString(ddlcollegename.SelectedValue));
+            Printcontrolhed.loadspreaddetails(spreadDet, pagename, degreedetails, ddlcollegename.SelectedValue);
             Printcontrolhed.Visible = true;
         }
         catch
